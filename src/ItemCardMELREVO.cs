@@ -3426,4 +3426,358 @@ namespace BelroNex.Navision_WS {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Read", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Read12 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public string No;
+        
+        public Read12() {
+        }
+        
+        public Read12(string No) {
+            this.No = No;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Read_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Read_Result12 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO;
+        
+        public Read_Result12() {
+        }
+        
+        public Read_Result12(BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO) {
+            this.ItemCardMELREVO = ItemCardMELREVO;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReadMultiple", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ReadMultiple12 {
+        
+        [System.Xml.Serialization.XmlElementAttribute("filter")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO_Filter[] filter;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=1)]
+        public string bookmarkKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=2)]
+        public int setSize;
+        
+        public ReadMultiple12() {
+        }
+        
+        public ReadMultiple12(BelroNex.Navision_WS.ItemCardMELREVO_Filter[] filter, string bookmarkKey, int setSize) {
+            this.filter = filter;
+            this.bookmarkKey = bookmarkKey;
+            this.setSize = setSize;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReadMultiple_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ReadMultiple_Result12 {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO[] ReadMultiple_Result;
+        
+        public ReadMultiple_Result12() {
+        }
+        
+        public ReadMultiple_Result12(BelroNex.Navision_WS.ItemCardMELREVO[] ReadMultiple_Result) {
+            this.ReadMultiple_Result = ReadMultiple_Result;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="IsUpdated", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class IsUpdated12 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public string Key;
+        
+        public IsUpdated12() {
+        }
+        
+        public IsUpdated12(string Key) {
+            this.Key = Key;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="IsUpdated_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class IsUpdated_Result12 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public bool IsUpdated_Result;
+        
+        public IsUpdated_Result12() {
+        }
+        
+        public IsUpdated_Result12(bool IsUpdated_Result) {
+            this.IsUpdated_Result = IsUpdated_Result;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Create", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Create9 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO;
+        
+        public Create9() {
+        }
+        
+        public Create9(BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO) {
+            this.ItemCardMELREVO = ItemCardMELREVO;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Create_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Create_Result9 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO;
+        
+        public Create_Result9() {
+        }
+        
+        public Create_Result9(BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO) {
+            this.ItemCardMELREVO = ItemCardMELREVO;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateMultiple", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CreateMultiple9 {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO[] ItemCardMELREVO_List;
+        
+        public CreateMultiple9() {
+        }
+        
+        public CreateMultiple9(BelroNex.Navision_WS.ItemCardMELREVO[] ItemCardMELREVO_List) {
+            this.ItemCardMELREVO_List = ItemCardMELREVO_List;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateMultiple_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CreateMultiple_Result9 {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO[] ItemCardMELREVO_List;
+        
+        public CreateMultiple_Result9() {
+        }
+        
+        public CreateMultiple_Result9(BelroNex.Navision_WS.ItemCardMELREVO[] ItemCardMELREVO_List) {
+            this.ItemCardMELREVO_List = ItemCardMELREVO_List;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Update", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Update9 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO;
+        
+        public Update9() {
+        }
+        
+        public Update9(BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO) {
+            this.ItemCardMELREVO = ItemCardMELREVO;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Update_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Update_Result9 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO;
+        
+        public Update_Result9() {
+        }
+        
+        public Update_Result9(BelroNex.Navision_WS.ItemCardMELREVO ItemCardMELREVO) {
+            this.ItemCardMELREVO = ItemCardMELREVO;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateMultiple", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class UpdateMultiple9 {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO[] ItemCardMELREVO_List;
+        
+        public UpdateMultiple9() {
+        }
+        
+        public UpdateMultiple9(BelroNex.Navision_WS.ItemCardMELREVO[] ItemCardMELREVO_List) {
+            this.ItemCardMELREVO_List = ItemCardMELREVO_List;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateMultiple_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class UpdateMultiple_Result9 {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public BelroNex.Navision_WS.ItemCardMELREVO[] ItemCardMELREVO_List;
+        
+        public UpdateMultiple_Result9() {
+        }
+        
+        public UpdateMultiple_Result9(BelroNex.Navision_WS.ItemCardMELREVO[] ItemCardMELREVO_List) {
+            this.ItemCardMELREVO_List = ItemCardMELREVO_List;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Delete", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Delete9 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public string Key;
+        
+        public Delete9() {
+        }
+        
+        public Delete9(string Key) {
+            this.Key = Key;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Delete_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Delete_Result9 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public bool Delete_Result;
+        
+        public Delete_Result9() {
+        }
+        
+        public Delete_Result9(bool Delete_Result) {
+            this.Delete_Result = Delete_Result;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Delete_Item_Personnel", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Delete_Item_Personnel {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public string Item_Personnel_Key;
+        
+        public Delete_Item_Personnel() {
+        }
+        
+        public Delete_Item_Personnel(string Item_Personnel_Key) {
+            this.Item_Personnel_Key = Item_Personnel_Key;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Delete_Item_Personnel_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Delete_Item_Personnel_Result {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Delete_Item_Personnel_Result", Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public bool Delete_Item_Personnel_Result1;
+        
+        public Delete_Item_Personnel_Result() {
+        }
+        
+        public Delete_Item_Personnel_Result(bool Delete_Item_Personnel_Result1) {
+            this.Delete_Item_Personnel_Result1 = Delete_Item_Personnel_Result1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Delete_Item_Routing", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Delete_Item_Routing {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public string Item_Routing_Key;
+        
+        public Delete_Item_Routing() {
+        }
+        
+        public Delete_Item_Routing(string Item_Routing_Key) {
+            this.Item_Routing_Key = Item_Routing_Key;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Delete_Item_Routing_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Delete_Item_Routing_Result {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Delete_Item_Routing_Result", Namespace="urn:microsoft-dynamics-schemas/page/itemcardvcl", Order=0)]
+        public bool Delete_Item_Routing_Result1;
+        
+        public Delete_Item_Routing_Result() {
+        }
+        
+        public Delete_Item_Routing_Result(bool Delete_Item_Routing_Result1) {
+            this.Delete_Item_Routing_Result1 = Delete_Item_Routing_Result1;
+        }
+    }
 }

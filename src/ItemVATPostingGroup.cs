@@ -322,43 +322,6 @@ namespace BelroNex.Navision_WS {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Navision_WS.ItemVATPostingGroup_Port")]
-    public interface ItemVATPostingGroup_Port {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:Read", ReplyAction="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:Read_Result")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        Read_Result9 Read(Read9 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:ReadMultiple", ReplyAction="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:ReadMultiple_Result")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        ReadMultiple_Result9 ReadMultiple(ReadMultiple9 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:IsUpdated", ReplyAction="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:IsUpdated_Result")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        IsUpdated_Result9 IsUpdated(IsUpdated9 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:Create", ReplyAction="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:Create_Result")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        Create_Result7 Create(Create7 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:CreateMultiple", ReplyAction="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:CreateMultiple_Result")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        CreateMultiple_Result7 CreateMultiple(CreateMultiple7 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:Update", ReplyAction="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:Update_Result")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        Update_Result7 Update(Update7 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:UpdateMultiple", ReplyAction="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:UpdateMultiple_Result")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        UpdateMultiple_Result7 UpdateMultiple(UpdateMultiple7 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:Delete", ReplyAction="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup:Delete_Result")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        Delete_Result7 Delete(Delete7 request);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface ItemVATPostingGroup_PortChannel : ItemVATPostingGroup_Port, System.ServiceModel.IClientChannel {
     }
     
@@ -481,6 +444,88 @@ namespace BelroNex.Navision_WS {
             inValue.Key = Key;
             Delete_Result7 retVal = ((ItemVATPostingGroup_Port)(this)).Delete(inValue);
             return retVal.Delete_Result;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:microsoft-dynamics-schemas/page/itemvatpostinggroup")]
+    public class ItemVATPostingGroup : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string keyField;
+        
+        private string codeField;
+        
+        private string descriptionField;
+        
+        private Delivery_Operation_Code delivery_Operation_CodeField;
+        
+        private bool delivery_Operation_CodeFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+                this.RaisePropertyChanged("Key");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+                this.RaisePropertyChanged("Code");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                this.RaisePropertyChanged("Description");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public Delivery_Operation_Code Delivery_Operation_Code {
+            get {
+                return this.delivery_Operation_CodeField;
+            }
+            set {
+                this.delivery_Operation_CodeField = value;
+                this.RaisePropertyChanged("Delivery_Operation_Code");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Delivery_Operation_CodeSpecified {
+            get {
+                return this.delivery_Operation_CodeFieldSpecified;
+            }
+            set {
+                this.delivery_Operation_CodeFieldSpecified = value;
+                this.RaisePropertyChanged("Delivery_Operation_CodeSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -277,4 +277,21 @@ namespace BelroNex.Navision_WS {
             return retVal.Delete_Result;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Create_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/purchgr", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Create_Result3 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/purchgr", Order=0)]
+        public BelroNex.Navision_WS.PurchGr PurchGr;
+        
+        public Create_Result3() {
+        }
+        
+        public Create_Result3(BelroNex.Navision_WS.PurchGr PurchGr) {
+            this.PurchGr = PurchGr;
+        }
+    }
 }

@@ -297,50 +297,6 @@ namespace BelroNex.Navision_WS {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface LocationFamily_Port {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Re" +
-            "ad", ReplyAction="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Re" +
-            "ad_Result")]
-        Read_Result6 Read(Read6 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Re" +
-            "adMultiple", ReplyAction="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Re" +
-            "adMultiple_Result")]
-        ReadMultiple_Result6 ReadMultiple(ReadMultiple6 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Is" +
-            "Updated", ReplyAction="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Is" +
-            "Updated_Result")]
-        IsUpdated_Result6 IsUpdated(IsUpdated6 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Cr" +
-            "eate", ReplyAction="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Cr" +
-            "eate_Result")]
-        Create_Result5 Create(Create5 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Cr" +
-            "eateMultiple", ReplyAction="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Cr" +
-            "eateMultiple_Result")]
-        CreateMultiple_Result5 CreateMultiple(CreateMultiple5 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Up" +
-            "date", ReplyAction="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Up" +
-            "date_Result")]
-        Update_Result5 Update(Update5 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Up" +
-            "dateMultiple", ReplyAction="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:Up" +
-            "dateMultiple_Result")]
-        UpdateMultiple_Result5 UpdateMultiple(UpdateMultiple5 request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:De" +
-            "lete", ReplyAction="urn:microsoft-dynamics-schemas/page/locationfamily:LocationFamily:De" +
-            "lete_Result")]
-        Delete_Result5 Delete(Delete5 request);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface LocationFamily_PortChannel : BelroNex.Navision_WS.LocationFamily_Port, System.ServiceModel.IClientChannel {
     }
     

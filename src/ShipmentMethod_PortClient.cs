@@ -250,4 +250,38 @@ namespace BelroNex.Navision_WS {
             this.Delete_Result = Delete_Result;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="IsUpdated_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/shipmentmethod", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class IsUpdated_Result5 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/shipmentmethod", Order=0)]
+        public bool IsUpdated_Result;
+        
+        public IsUpdated_Result5() {
+        }
+        
+        public IsUpdated_Result5(bool IsUpdated_Result) {
+            this.IsUpdated_Result = IsUpdated_Result;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Create_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/shipmentmethod", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Create_Result4 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/shipmentmethod", Order=0)]
+        public BelroNex.Navision_WS.ShipmentMethod ShipmentMethod;
+        
+        public Create_Result4() {
+        }
+        
+        public Create_Result4(BelroNex.Navision_WS.ShipmentMethod ShipmentMethod) {
+            this.ShipmentMethod = ShipmentMethod;
+        }
+    }
 }

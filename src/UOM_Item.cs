@@ -307,4 +307,259 @@ namespace BelroNex.Navision_WS {
             this.Delete_Result = Delete_Result;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Read_Result", WrapperNamespace="urn:microsoft-dynamics-schemas/page/uom_item", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class Read_Result11 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:microsoft-dynamics-schemas/page/uom_item", Order=0)]
+        public BelroNex.Navision_WS.UOM_Item UOM_Item;
+        
+        public Read_Result11() {
+        }
+        
+        public Read_Result11(BelroNex.Navision_WS.UOM_Item UOM_Item) {
+            this.UOM_Item = UOM_Item;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:microsoft-dynamics-schemas/page/uom_item")]
+    public class UOM_Item : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string keyField;
+        
+        private string item_NoField;
+        
+        private string codeField;
+        
+        private decimal qty_per_Unit_of_MeasureField;
+        
+        private bool qty_per_Unit_of_MeasureFieldSpecified;
+        
+        private decimal qty_x_paletField;
+        
+        private bool qty_x_paletFieldSpecified;
+        
+        private decimal heightField;
+        
+        private bool heightFieldSpecified;
+        
+        private decimal widthField;
+        
+        private bool widthFieldSpecified;
+        
+        private decimal lengthField;
+        
+        private bool lengthFieldSpecified;
+        
+        private decimal cubageField;
+        
+        private bool cubageFieldSpecified;
+        
+        private decimal weightField;
+        
+        private bool weightFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+                this.RaisePropertyChanged("Key");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Item_No {
+            get {
+                return this.item_NoField;
+            }
+            set {
+                this.item_NoField = value;
+                this.RaisePropertyChanged("Item_No");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+                this.RaisePropertyChanged("Code");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public decimal Qty_per_Unit_of_Measure {
+            get {
+                return this.qty_per_Unit_of_MeasureField;
+            }
+            set {
+                this.qty_per_Unit_of_MeasureField = value;
+                this.RaisePropertyChanged("Qty_per_Unit_of_Measure");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Qty_per_Unit_of_MeasureSpecified {
+            get {
+                return this.qty_per_Unit_of_MeasureFieldSpecified;
+            }
+            set {
+                this.qty_per_Unit_of_MeasureFieldSpecified = value;
+                this.RaisePropertyChanged("Qty_per_Unit_of_MeasureSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public decimal Qty_x_palet {
+            get {
+                return this.qty_x_paletField;
+            }
+            set {
+                this.qty_x_paletField = value;
+                this.RaisePropertyChanged("Qty_x_palet");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Qty_x_paletSpecified {
+            get {
+                return this.qty_x_paletFieldSpecified;
+            }
+            set {
+                this.qty_x_paletFieldSpecified = value;
+                this.RaisePropertyChanged("Qty_x_paletSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public decimal Height {
+            get {
+                return this.heightField;
+            }
+            set {
+                this.heightField = value;
+                this.RaisePropertyChanged("Height");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HeightSpecified {
+            get {
+                return this.heightFieldSpecified;
+            }
+            set {
+                this.heightFieldSpecified = value;
+                this.RaisePropertyChanged("HeightSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public decimal Width {
+            get {
+                return this.widthField;
+            }
+            set {
+                this.widthField = value;
+                this.RaisePropertyChanged("Width");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WidthSpecified {
+            get {
+                return this.widthFieldSpecified;
+            }
+            set {
+                this.widthFieldSpecified = value;
+                this.RaisePropertyChanged("WidthSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public decimal Length {
+            get {
+                return this.lengthField;
+            }
+            set {
+                this.lengthField = value;
+                this.RaisePropertyChanged("Length");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LengthSpecified {
+            get {
+                return this.lengthFieldSpecified;
+            }
+            set {
+                this.lengthFieldSpecified = value;
+                this.RaisePropertyChanged("LengthSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public decimal Cubage {
+            get {
+                return this.cubageField;
+            }
+            set {
+                this.cubageField = value;
+                this.RaisePropertyChanged("Cubage");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CubageSpecified {
+            get {
+                return this.cubageFieldSpecified;
+            }
+            set {
+                this.cubageFieldSpecified = value;
+                this.RaisePropertyChanged("CubageSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public decimal Weight {
+            get {
+                return this.weightField;
+            }
+            set {
+                this.weightField = value;
+                this.RaisePropertyChanged("Weight");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WeightSpecified {
+            get {
+                return this.weightFieldSpecified;
+            }
+            set {
+                this.weightFieldSpecified = value;
+                this.RaisePropertyChanged("WeightSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }
