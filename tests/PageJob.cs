@@ -63,7 +63,7 @@ namespace Navision_WS.Tests {
                 Array filters = Array.CreateInstance(filter.GetType(), 1);
                 filters.SetValue(filter, 0);
                 Array listed = (Array)op("ReadMultiple", new object[] { filters, null, 0 });
-                Assert.Equal(1, listed.Length);
+                Assert.Single(listed);
                 Same(Fill(record, 2), listed.GetValue(0));
                 string key = Key(listed.GetValue(0));
                 Assert.False((bool)op("IsUpdated", new object[] { key }));
@@ -92,7 +92,7 @@ namespace Navision_WS.Tests {
                     Assert.Equal(2, lines.Length);
                     Assert.True((bool)op(delete.Name, new object[] { Key(lines.GetValue(0)) }));
                     Array left = (Array)sub.GetValue(op("Read", keys(Fill(record, 1))));
-                    Assert.Equal(1, left.Length);
+                    Assert.Single(left);
                     Assert.Equal(Key(lines.GetValue(1)), Key(left.GetValue(0)));
                 }
 

@@ -21,7 +21,6 @@ namespace NavStub {
         readonly string[] companies;
         readonly Dictionary<string, List<XElement>> pages = new Dictionary<string, List<XElement>>();
         readonly Dictionary<string, XElement> handedOut = new Dictionary<string, XElement>();
-        readonly object gate = new object();
         Thread loop;
         int lastKey;
 
@@ -57,9 +56,7 @@ namespace NavStub {
                 int status = 200;
                 try {
                     XElement request = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
-                    lock (this.gate) {
-                        answer = this.Answer(request);
-                    }
+                    answer = this.Answer(request);
                 } catch (FaultException e) {
                     status = 500;
                     answer = new XElement(Soap + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", e.Message));
