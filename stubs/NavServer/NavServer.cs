@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -21,7 +20,6 @@ namespace NavStub {
         readonly string[] companies;
         readonly Dictionary<string, List<XElement>> pages = new Dictionary<string, List<XElement>>();
         readonly Dictionary<string, XElement> handedOut = new Dictionary<string, XElement>();
-        Thread loop;
         int lastKey;
 
         public NavServer(string prefix, string recordsXml, params string[] companies) {
@@ -36,8 +34,7 @@ namespace NavStub {
 
         public void Start() {
             this.listener.Start();
-            this.loop = new Thread(this.Serve) { IsBackground = true };
-            this.loop.Start();
+            new Thread(this.Serve) { IsBackground = true }.Start();
         }
 
         public void Dispose() {
