@@ -1,6 +1,7 @@
 // Stand-in for the NAV server's SOAP page web services (a host that can't be had here), not the product:
 // keeps records in memory per page and answers SOAP 1.1 POSTs by working on the XML of the body, so one
-// piece of code serves every page. Page = namespace of the body's first element, operation = its local name.
+// piece of code serves every page. Page = namespace of the body's first element, operation = its local name;
+// the SOAPAction header must name the same operation, "<namespace>:<operation>", as the server's routing does.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -53,6 +54,10 @@ namespace NavStub {
                 int status = 200;
                 try {
                     XElement request = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+                    string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
+                    if (action != request.Name.NamespaceName + ":" + request.Name.LocalName) {
+                        throw new FaultException("No operation answers the SOAP action " + action + ".");
+                    }
                     answer = this.Answer(request);
                 } catch (FaultException e) {
                     status = 500;
