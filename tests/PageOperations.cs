@@ -11,11 +11,11 @@ using NavStub;
 using Xunit;
 
 namespace Navision_WS.Tests {
-    // One page job against the stand-in server, through the page's client (or its ChannelFactory channel):
+    // One page's operations against the stand-in server, through the page's client (or its ChannelFactory channel):
     // a record loaded from the start file, written from the page's _Fields list, must read back field for field;
     // then Create, CreateMultiple, Read, ReadMultiple with a filter, IsUpdated, Update, UpdateMultiple,
     // the subpage line deletes and Delete, as the page offers them.
-    static class PageJob {
+    static class PageOperations {
         public static readonly Binding Binding = new BasicHttpBinding();
 
         public static NavServer Start(string recordsXml, out Uri baseAddress, params string[] companies) {
